@@ -55,16 +55,16 @@ namespace CT2e
             // column of the table inferred from the file.
             offset = dataRow[0].ItemArray.GetValue(1).ToString();
 
-            // If PICS\<id>.png cannot be loaded, NAHead.png is shown instead. If that also fails,
+            // If PICS/<id>.png cannot be loaded, NAHead.png is shown instead. If that also fails,
             // the exception leaves the constructor, but the finally block still sets the name
-            // label.
+            // label. The paths use forward slashes, which Windows and libgdiplus both read.
             try
             {
-                pbxHeadShot.Image = new Bitmap(Application.StartupPath + "\\\\PICS\\" + id + ".png");
+                pbxHeadShot.Image = new Bitmap(Application.StartupPath + "/PICS/" + id + ".png");
             }
             catch(Exception ex)
             {
-                pbxHeadShot.Image = new Bitmap(Application.StartupPath + "\\\\PICS\\NAHead.png");
+                pbxHeadShot.Image = new Bitmap(Application.StartupPath + "/PICS/NAHead.png");
             }
             finally
             {
@@ -148,8 +148,12 @@ namespace CT2e
                 for (int i = 0; i <= nodeList.Count - 1; i++)
                 {
                     XmlNode childNode = xmlNode.ChildNodes[i];                    
+                    treeNode.Nodes.Add(new TreeNode(childNode.Name));
+                    addTreeNode(childNode, treeNode.Nodes[i]);
                 }
             }
+            else
+                treeNode.Text = xmlNode.InnerText;
         }
 
         /// <summary>
