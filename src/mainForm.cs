@@ -93,6 +93,7 @@ namespace CT2e
                 // added to the form.
                 saveToolStripMenuItem1.Enabled = true;
                 playerToolStripMenuItem1.Enabled = true;
+                bGMToolStripMenuItem1.Enabled = true;
 
                 IterateControl(this.Controls, 0);
                 cbxPlayer10.Focus();
@@ -241,7 +242,7 @@ namespace CT2e
 
         private void bGMToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-
+            new BGMEditor().ShowDialog();
         }
 
         private void disableMusicToolStripMenuItem_Click(object sender, EventArgs e)
