@@ -22,5 +22,16 @@ namespace CT2e.Tests
                 Assert.Equal("Plays between the halves", Reach.Get<ToolStripStatusLabel>(editor, "TSSLDescri").Text);
             }
         }
+
+        [Fact]
+        public void AboutBoxShowsItsVersion()
+        {
+            using (AboutBox about = new AboutBox())
+            {
+                about.version = "0.4";
+                about.Show();
+                Assert.Equal("Version 0.4", Reach.Get<Label>(about, "lblVersion").Text);
+            }
+        }
     }
 }
