@@ -21,6 +21,7 @@ namespace CT2e
             XmlTextReader xml = new XmlTextReader(Application.StartupPath + "\\\\XML\\\\Musics.xml");            
             XmlDataDocument dataDoc = new XmlDataDocument();
             dataDoc.DataSet.ReadXml(xml, XmlReadMode.InferSchema);
+            xml.Close();
             DataSet xmlData = dataDoc.DataSet;                        
             ComboBox cbo = (ComboBox)sender;
             // The first table of Musics.xml is bound and must contain tracknumber and xValue

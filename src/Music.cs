@@ -15,7 +15,10 @@ namespace CT2e
         public Music(string tracknumber)
         {
             DataSet xmlData = new DataSet();
-            xmlData.ReadXml(new XmlTextReader(Application.StartupPath + "\\\\XML\\\\Musics.xml"), XmlReadMode.InferSchema);
+            using (XmlTextReader reader = new XmlTextReader(Application.StartupPath + "\\\\XML\\\\Musics.xml"))
+            {
+                xmlData.ReadXml(reader, XmlReadMode.InferSchema);
+            }
             DataRow row = xmlData.Tables[0].Select("tracknumber='" + tracknumber.Replace("'", "''") + "'")[0];
             title = row["title"].ToString();
             descri = row["descri"].ToString();

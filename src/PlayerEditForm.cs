@@ -37,6 +37,7 @@ namespace CT2e
             DataRow[] dataRow;
             XmlDataDocument xmlDataDocument = new XmlDataDocument();
             xmlDataDocument.DataSet.ReadXml(reader, XmlReadMode.InferSchema);
+            reader.Close();
             DataSet xmlData = xmlDataDocument.DataSet;
             // Apostrophes are doubled so an id containing one stays a literal inside the DataTable
             // filter. A null id becomes an empty string and matches only rows whose id is empty.
@@ -137,6 +138,8 @@ namespace CT2e
             {
                 shorts = colorPicker.index;
             }
+
+            colorPicker.Dispose();
         }
 
         private void addTreeNode(XmlNode xmlNode, TreeNode treeNode)

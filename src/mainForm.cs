@@ -29,6 +29,7 @@ namespace CT2e
             xmlReader.XmlResolver = null;
             System.Xml.XmlDataDocument xmlDoc = new System.Xml.XmlDataDocument();
             xmlDoc.DataSet.ReadXml(xmlReader, XmlReadMode.InferSchema);
+            xmlReader.Close();
             DataSet oDs = xmlDoc.DataSet;
 
             ComboBox cbx = (ComboBox)sender;
@@ -56,6 +57,7 @@ namespace CT2e
             xmlReader.XmlResolver = null;
             System.Xml.XmlDataDocument xmlDoc = new System.Xml.XmlDataDocument();
             xmlDoc.DataSet.ReadXml(xmlReader, XmlReadMode.InferSchema);
+            xmlReader.Close();
 
             DataSet oDs = xmlDoc.DataSet;
             ComboBox cbx = (ComboBox)sender;

@@ -15,23 +15,16 @@ namespace CT2e.Tests
             Assert.Equal("84", new PlayerEditForm("05", "Fay Grant").offset);
             Assert.Equal("Player not found", Assert.Throws<Exception>(() => new PlayerEditForm("7F", "x")).Message);
 
-            // The form leaves its reader of PlayerColors.xml open; collecting it frees the file.
             string colors = Path.Combine(Application.StartupPath, "XML", "PlayerColors.xml");
             string kept = File.ReadAllText(colors);
-            void Write(string text)
-            {
-                GC.Collect();
-                GC.WaitForPendingFinalizers();
-                File.WriteAllText(colors, text);
-            }
             try
             {
-                Write(kept.Replace("</PlayerColors>", "<Player><id>05</id><offset>120</offset></Player></PlayerColors>"));
+                File.WriteAllText(colors, kept.Replace("</PlayerColors>", "<Player><id>05</id><offset>120</offset></Player></PlayerColors>"));
                 Assert.Equal("Player not found", Assert.Throws<Exception>(() => new PlayerEditForm("05", "x")).Message);
             }
             finally
             {
-                Write(kept);
+                File.WriteAllText(colors, kept);
             }
         }
 
