@@ -213,14 +213,14 @@ namespace CT2e
             if (this.ActiveControl.GetType().ToString() == "System.Windows.Forms.ComboBox" && this.ActiveControl.Name != "cbxTeam")
             {
                 ComboBox cbx = (ComboBox)this.ActiveControl;
-                // The first column holds the player's offset text, which the edit form receives
-                // and converts back.
-                string offset = ((DataRowView)cbx.SelectedItem).Row.ItemArray[0].ToString();
+                // The first column holds the player's id, which the edit form looks up in
+                // PlayerColors.xml to find the colour offset.
+                string id = ((DataRowView)cbx.SelectedItem).Row.ItemArray[0].ToString();
 
                 try
                 {
                     int[] colors = new int[4];
-                    PlayerEditForm EditForm = new PlayerEditForm(offset, cbx.Text);
+                    PlayerEditForm EditForm = new PlayerEditForm(id, cbx.Text);
                     colors = ROM.GetPlayerColor(System.Convert.ToInt32(EditForm.offset));
                     EditForm.UpdateBtnColors(colors[0], colors[1], colors[2], colors[3]);
 
