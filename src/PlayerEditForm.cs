@@ -34,7 +34,6 @@ namespace CT2e
         {
             InitializeComponent();
             XmlTextReader reader = new XmlTextReader(Application.StartupPath + "\\\\XML\\PlayerColors.xml");
-            DataRow[] dataRow;
             XmlDataDocument xmlDataDocument = new XmlDataDocument();
             xmlDataDocument.DataSet.ReadXml(reader, XmlReadMode.InferSchema);
             reader.Close();
@@ -42,19 +41,18 @@ namespace CT2e
             // Apostrophes are doubled so an id containing one stays a literal inside the DataTable
             // filter. A null id becomes an empty string and matches only rows whose id is empty.
             String exp = "id='" + (id ?? "").Replace("'", "''") + "'";
-            dataRow = xmlData.Tables[0].Select(exp);
+            DataRow[] dataRow = xmlData.Tables[0].Select(exp);
 
             // Zero matches and several matches both throw, so a duplicated id in PlayerColors.xml
             // is rejected just like a missing one.
             if (dataRow.Count() != 1) 
             {
-                Exception ex = new Exception("Player not found");
-                throw ex;
+                throw new Exception("Player not found");
             }
             
             // The offset is read by column position, not by column name. It comes from the second
             // column of the table inferred from the file.
-            offset = dataRow[0].ItemArray.GetValue(1).ToString();
+            offset = dataRow[0].ItemArray[1].ToString();
 
             // If PICS/<id>.png cannot be loaded, NAHead.png is shown instead. If that also fails,
             // the exception leaves the constructor, but the finally block still sets the name
@@ -94,7 +92,7 @@ namespace CT2e
         {
             Button btn = (Button)sender;
             ColorPicker colorPicker = new ColorPicker();            
-            colorPicker.Location = PointToScreen(new Point(btn.Location.X, btn.Location.Y));
+            colorPicker.Location = PointToScreen(btn.Location);
             colorPicker.SelectedColor = btn.BackColor;
 
             // The button's Name decides which stored index seeds the picker. A button with any
@@ -171,8 +169,7 @@ namespace CT2e
 
                 treeView1.Nodes.Clear();
                 treeView1.Nodes.Add(new TreeNode(xmlDoc.DocumentElement.Name));
-                TreeNode tn = new TreeNode();
-                tn = (TreeNode)treeView1.Nodes[0];
+                TreeNode tn = treeView1.Nodes[0];
 
                 addTreeNode(xmlDoc.DocumentElement, tn);
             }

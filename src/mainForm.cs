@@ -197,7 +197,7 @@ namespace CT2e
         {
             
             AboutBox oAbout = new AboutBox();
-            oAbout.version = VERSION.ToString();
+            oAbout.version = VERSION;
             oAbout.ShowDialog();
 
         }
@@ -219,9 +219,8 @@ namespace CT2e
 
                 try
                 {
-                    int[] colors = new int[4];
                     PlayerEditForm EditForm = new PlayerEditForm(id, cbx.Text);
-                    colors = ROM.GetPlayerColor(System.Convert.ToInt32(EditForm.offset));
+                    int[] colors = ROM.GetPlayerColor(System.Convert.ToInt32(EditForm.offset));
                     EditForm.UpdateBtnColors(colors[0], colors[1], colors[2], colors[3]);
 
                     EditForm.ShowDialog();
@@ -264,12 +263,11 @@ namespace CT2e
 
         private void btnDonate_Click(object sender, EventArgs e)
         {
-            string payPalLink = "";
             string business = "donations@maker.example";
             string description = "Donation CT2e";
             string country = "US";
             string currency = "USD";
-            payPalLink = payPalLink + "https://www.paypal.com/cgi-bin/webscr?cmd=_donations&business=" + business +
+            string payPalLink = "https://www.paypal.com/cgi-bin/webscr?cmd=_donations&business=" + business +
                 "&lc="+ country +"&item_name=" + description + "&currency_code=" + currency + "&bn=PP%2dDonationsBF";
             System.Diagnostics.Process.Start(payPalLink);
         }
